@@ -303,4 +303,22 @@ namespace VeldaNia.BrireTro {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Todos = 2,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BusquedaTablas", Namespace="BusquedaTablas")]
+    public enum BusquedaTablas : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ClaveProdServ = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ClaveUnidad = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MaterialPeligroso = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class dtDatos : System.Data.DataTable {
+    }
 }
