@@ -22,7 +22,7 @@ namespace Example
             foreach (var entidad in new object[]
             {
                 new TrasladosDR { BaseDR = "1000.00", ImpuestoDR = "002", TipoFactorDR = "Tasa", TasaoCuotaDR = "0.160000", ImporteDR = "160.00" },
-                new RetencionesDR { BaseDR = "1000.00", ImpuestoDR = "002", TipoFactorDR = "Tasa", TasaoCoutaDR = "0.160000", ImporteDR = "160.00" },
+                new RetencionesDR { BaseDR = "1000.00", ImpuestoDR = "002", TipoFactorDR = "Tasa", TasaoCuotaDR = "0.160000", ImporteDR = "160.00" },
                 new ComprobanteAddenda { Any = new[] { pedido.DocumentElement } },
             })
             {

@@ -44,8 +44,8 @@ namespace LansaNix.Framework.CFDi.Business.Entity.Contract.Tests
         public static TheoryData<object, string[]> LineasDeDocumentoRelacionado => new TheoryData<object, string[]>
         {
             {
-                new RetencionesDR { RetencionDR = "1", BaseDR = "1000.00", ImpuestoDR = "002", TipoFactorDR = "Tasa", TasaoCoutaDR = "0.160000" },
-                new[] { "RetencionDR=1", "BaseDR=1000.00", "ImpuestoDR=002", "TipoFactorDR=Tasa", "TasaoCoutaDR=0.160000" }
+                new RetencionesDR { RetencionDR = "1", BaseDR = "1000.00", ImpuestoDR = "002", TipoFactorDR = "Tasa", TasaoCuotaDR = "0.160000" },
+                new[] { "RetencionDR=1", "BaseDR=1000.00", "ImpuestoDR=002", "TipoFactorDR=Tasa", "TasaoCuotaDR=0.160000" }
             },
             {
                 new TrasladosDR { BaseDR = "1000.00", ImpuestoDR = "002", TipoFactorDR = "Tasa", TasaoCuotaDR = "0.160000", ImporteDR = "160.00" },

@@ -95,7 +95,7 @@ namespace LansaNix.Framework.CFDi.Business.Entity.Contract
 	/// </summary>
 	[System.Runtime.Serialization.DataMemberAttribute()]
 	[System.Xml.Serialization.XmlAttributeAttribute()]
-	public string TasaoCoutaDR {
+	public string TasaoCuotaDR {
 		get {
 			return this.TasaoCoutaDRField;
 		}
