@@ -42,7 +42,7 @@ namespace LansaNix.Framework.CFDi.Business.Entity.Contract
 	
 	private string tipoFactorDRField;
 	
-	private string TasaoCoutaDRField;
+	private string tasaoCuotaDRField;
 	
 	private string importeDRField;
 
@@ -97,10 +97,10 @@ namespace LansaNix.Framework.CFDi.Business.Entity.Contract
 	[System.Xml.Serialization.XmlAttributeAttribute()]
 	public string TasaoCuotaDR {
 		get {
-			return this.TasaoCoutaDRField;
+			return this.tasaoCuotaDRField;
 		}
 		set {
-			this.TasaoCoutaDRField = value;
+			this.tasaoCuotaDRField = value;
 		}
 	}
 	
@@ -129,7 +129,7 @@ namespace LansaNix.Framework.CFDi.Business.Entity.Contract
 	
 	private string tipoFactorDRField;
 	
-	private string tasaoCutaDRField;
+	private string tasaoCuotaDRField;
 	
 	private string importeDRField;
 
@@ -184,10 +184,10 @@ namespace LansaNix.Framework.CFDi.Business.Entity.Contract
 	[System.Xml.Serialization.XmlAttributeAttribute()]
 	public string TasaoCuotaDR {
 		get {
-			return this.tasaoCutaDRField;
+			return this.tasaoCuotaDRField;
 		}
 		set {
-			this.tasaoCutaDRField = value;
+			this.tasaoCuotaDRField = value;
 		}
 	}
 	
